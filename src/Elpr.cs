@@ -50,6 +50,19 @@ namespace Cdas
 		#region "Form Region"
 		private void cPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
 		{
+			string s = cPort.ReadExisting();
+			this.BeginInvoke(new Action<string>(PutData), s);
+		}
+
+		/// <summary>
+		/// Mono never raises DataReceived, so while the port is open the timer hands waiting bytes
+		/// to the same handler.
+		/// </summary>
+		private void tmRecv_Tick(object sender, EventArgs e)
+		{
+			if (cPort.IsOpen && cPort.BytesToRead > 0) {
+				cPort_DataReceived(cPort, null);
+			}
 		}
 		#endregion
 
@@ -93,6 +106,7 @@ namespace Cdas
 		private System.Windows.Forms.Label lbSt2;
 		private System.Windows.Forms.Label lbSt1;
 		private System.Windows.Forms.Label lbTitle;
+		private System.Windows.Forms.Timer tmRecv;
 
 		private void DisposeComponents()
 		{
@@ -131,6 +145,8 @@ namespace Cdas
 			SaveDialog = new System.Windows.Forms.SaveFileDialog();
 			PrtDialog = new System.Windows.Forms.PrintDialog();
 			PrtDocument = new System.Drawing.Printing.PrintDocument();
+			tmRecv = new System.Windows.Forms.Timer(components);
+			tmRecv.Tick += new System.EventHandler(tmRecv_Tick);
 			PrtDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(PrtDocument_BeginPrint);
 			PrtDocument.EndPrint += new System.Drawing.Printing.PrintEventHandler(PrtDocument_EndPrint);
 			PrtDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrtDocument_PrintPage);
@@ -306,6 +322,8 @@ namespace Cdas
 			//'PrtDialog
 			PrtDialog.Document = PrtDocument;
 			PrtDialog.UseEXDialog = true;
+			//'tmRecv
+			tmRecv.Enabled = true;
 			//'Elpr
 			this.AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 14.0f);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -359,6 +377,23 @@ namespace Cdas
 
 			SetEnable();
 		}
+		public void SetComPort()
+		{
+			if (cPort.IsOpen) {
+				return;
+			}
+			cPort.PortName = fmSet.PortName;
+			cPort.BaudRate = fmSet.BaudRate;
+			cPort.Parity = fmSet.Parity;
+			cPort.DataBits = fmSet.DataBits;
+			cPort.StopBits = fmSet.StopBits;
+		}
+		public string GetPortSt()
+		{
+			string[] StopSt = {"0", "1", "2", "1.5"};
+
+			return cPort.PortName + ": " + cPort.BaudRate + ", " + cPort.Parity.ToString().Substring(0, 1) + ", " + cPort.DataBits + ", " + StopSt[(int)cPort.StopBits];
+		}
 		public void PutStatus()
 		{
 			lbTitle.Text = this.TitleName;
@@ -405,6 +440,57 @@ namespace Cdas
 			}
 			PutStatus();
 		}
+		public void OpenPort()
+		{
+			if (CmdOpen) {
+				ClosePort();
+				return;
+			}
+			SetComPort();
+			try {
+				cPort.Open();
+				CmdOpen = true;
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message, TitleName);
+			}
+			SetEnable();
+			PutStatus();
+		}
+
+		public RichTextBox CurText()
+		{
+			if (CurScr == 1) {
+				return erText;
+			} else {
+				return lprText;
+			}
+		}
+		public void SetSaved(bool saved)
+		{
+			if (CurScr == 1) {
+				is_saved_er = saved;
+			} else {
+				is_saved_lpr = saved;
+			}
+			SetEnable();
+		}
+		public void PutData(string s)
+		{
+			CurText().AppendText(s);
+			SetSaved(false);
+		}
+		public void SetVarInit()
+		{
+			CurText().Clear();
+			SetSaved(true);
+		}
+		public void SaveData()
+		{
+			if (SaveDialog.ShowDialog() == DialogResult.OK) {
+				System.IO.File.WriteAllText(SaveDialog.FileName, CurText().Text);
+				SetSaved(true);
+			}
+		}
 		#endregion
 
 		#region "Button Events"
@@ -447,18 +533,16 @@ namespace Cdas
 			string[] prtLineWork = null;
 			string cs = null;
 
-			// Printing switches CurScr to 1 and always reads erText, whichever screen is showing.
-			CurScr = 1;
-
-			// Splitting on '\n' leaves any '\r' on each line; an empty text still yields one empty
-			// line, so one blank page prints.
-			prtLineWork = erText.Text.Split('\n');
+			// Prints the text of the screen that shows.
+			// Splitting on '\n' leaves any '\r' on each line, trimmed below; an empty text still
+			// yields one empty line, so one blank page prints.
+			prtLineWork = CurText().Text.Split('\n');
 			this.prtlines = prtLineWork;
 
 			j = 0;
 			foreach (string ws in prtLineWork) {
 				cs = ws;
-				prtlines[j] = cs.TrimEnd('\n');
+				prtlines[j] = cs.TrimEnd('\r');
 				j += 1;
 			}
 

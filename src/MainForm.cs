@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+
+namespace Cdas
+{
+    public partial class MainForm : Form
+    {
+        public Elpr fmElpr = new Elpr();
+
+        public MainForm()
+        {
+            InitializeComponent();
+            // The screens are borderless forms that sit inside pnScreen.
+            AddScreen(fmElpr);
+            btnEr_Click(this, EventArgs.Empty);
+        }
+
+        public void AddScreen(Form fm)
+        {
+            fm.TopLevel = false;
+            fm.Dock = DockStyle.Fill;
+            pnScreen.Controls.Add(fm);
+        }
+
+        public void ShowScreen(Form fm)
+        {
+            fm.Show();
+            fm.BringToFront();
+        }
+
+        private void btnEr_Click(object sender, EventArgs e)
+        {
+            ShowScreen(fmElpr);
+            fmElpr.SetCurScr(1);
+        }
+
+        private void btnLpr_Click(object sender, EventArgs e)
+        {
+            ShowScreen(fmElpr);
+            fmElpr.SetCurScr(2);
+        }
+    }
+}
