@@ -21,6 +21,7 @@ namespace Cdas
             this.pnScreen = new System.Windows.Forms.Panel();
             this.btnEr = new System.Windows.Forms.Button();
             this.btnLpr = new System.Windows.Forms.Button();
+            this.btnCoupon = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -30,6 +31,7 @@ namespace Cdas
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.btnEr);
             this.panel1.Controls.Add(this.btnLpr);
+            this.panel1.Controls.Add(this.btnCoupon);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(156, 738);
@@ -58,6 +60,18 @@ namespace Cdas
             this.btnLpr.UseVisualStyleBackColor = false;
             this.btnLpr.Click += new System.EventHandler(this.btnLpr_Click);
             // 
+            // btnCoupon
+            // 
+            this.btnCoupon.BackColor = System.Drawing.Color.SteelBlue;
+            this.btnCoupon.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.btnCoupon.Location = new System.Drawing.Point(18, 156);
+            this.btnCoupon.Name = "btnCoupon";
+            this.btnCoupon.Size = new System.Drawing.Size(119, 55);
+            this.btnCoupon.TabIndex = 2;
+            this.btnCoupon.Text = "Coupon";
+            this.btnCoupon.UseVisualStyleBackColor = false;
+            this.btnCoupon.Click += new System.EventHandler(this.btnCoupon_Click);
+            // 
             // pnScreen
             // 
             this.pnScreen.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -85,5 +99,6 @@ namespace Cdas
         private System.Windows.Forms.Panel pnScreen;
         private System.Windows.Forms.Button btnEr;
         private System.Windows.Forms.Button btnLpr;
+        private System.Windows.Forms.Button btnCoupon;
     }
 }

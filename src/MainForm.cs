@@ -6,12 +6,14 @@ namespace Cdas
     public partial class MainForm : Form
     {
         public Elpr fmElpr = new Elpr();
+        public Coupon fmCoupon = new Coupon();
 
         public MainForm()
         {
             InitializeComponent();
             // The screens are borderless forms that sit inside pnScreen.
             AddScreen(fmElpr);
+            AddScreen(fmCoupon);
             btnEr_Click(this, EventArgs.Empty);
         }
 
@@ -38,6 +40,11 @@ namespace Cdas
         {
             ShowScreen(fmElpr);
             fmElpr.SetCurScr(2);
+        }
+
+        private void btnCoupon_Click(object sender, EventArgs e)
+        {
+            ShowScreen(fmCoupon);
         }
     }
 }
