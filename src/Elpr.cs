@@ -92,7 +92,7 @@ namespace Cdas
 		private System.Drawing.Printing.PrintDocument PrtDocument;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.SaveFileDialog SaveDialog;
-		private System.Windows.Forms.RichTextBox erText;
+		public System.Windows.Forms.RichTextBox erText;
 		private System.Windows.Forms.RichTextBox lprText;
 		private System.Windows.Forms.Button btnOpenPort;
 		private System.Windows.Forms.Button btnClear;

@@ -22,6 +22,7 @@ namespace Cdas
             this.btnEr = new System.Windows.Forms.Button();
             this.btnLpr = new System.Windows.Forms.Button();
             this.btnCoupon = new System.Windows.Forms.Button();
+            this.btnGraph = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -32,6 +33,7 @@ namespace Cdas
             this.panel1.Controls.Add(this.btnEr);
             this.panel1.Controls.Add(this.btnLpr);
             this.panel1.Controls.Add(this.btnCoupon);
+            this.panel1.Controls.Add(this.btnGraph);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(156, 738);
@@ -72,6 +74,18 @@ namespace Cdas
             this.btnCoupon.UseVisualStyleBackColor = false;
             this.btnCoupon.Click += new System.EventHandler(this.btnCoupon_Click);
             // 
+            // btnGraph
+            // 
+            this.btnGraph.BackColor = System.Drawing.Color.SteelBlue;
+            this.btnGraph.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.btnGraph.Location = new System.Drawing.Point(18, 217);
+            this.btnGraph.Name = "btnGraph";
+            this.btnGraph.Size = new System.Drawing.Size(119, 55);
+            this.btnGraph.TabIndex = 3;
+            this.btnGraph.Text = "Graph";
+            this.btnGraph.UseVisualStyleBackColor = false;
+            this.btnGraph.Click += new System.EventHandler(this.btnGraph_Click);
+            // 
             // pnScreen
             // 
             this.pnScreen.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -100,5 +114,6 @@ namespace Cdas
         private System.Windows.Forms.Button btnEr;
         private System.Windows.Forms.Button btnLpr;
         private System.Windows.Forms.Button btnCoupon;
+        private System.Windows.Forms.Button btnGraph;
     }
 }

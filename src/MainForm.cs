@@ -46,5 +46,16 @@ namespace Cdas
         {
             ShowScreen(fmCoupon);
         }
+
+        /// <summary>
+        /// Opens the graph on the ER screen's readings, saved or not.
+        /// </summary>
+        private void btnGraph_Click(object sender, EventArgs e)
+        {
+            ViewGrp fm = new ViewGrp();
+
+            if (fm.SetData(fmElpr.erText.Text)) fm.Show(this);
+            else fm.Dispose();
+        }
     }
 }

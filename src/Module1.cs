@@ -19,5 +19,13 @@ namespace Cdas
         {
             return DateTime.ParseExact(s, DateFormat, CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// The date and time that many minutes after base_time.
+        /// </summary>
+        public static string TimeSpan2Str(DateTime base_time, double minutes)
+        {
+            return DateTime2Str(base_time.AddMinutes(minutes));
+        }
     }
 }
