@@ -67,7 +67,7 @@ namespace Cdas.Tests
             var t = new System.Windows.Forms.Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
                 if (f == null) return;
                 t.Stop();
                 seen = f.Text;
