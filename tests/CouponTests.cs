@@ -144,7 +144,7 @@ namespace Cdas.Tests
             var before = new[] { Row(0), Row(1) };
             Assert.Equal("3.175", before[0][8]);
 
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".cpn");
+            var file = Ui.TempFile(".cpn");
             Ui.Get<SaveFileDialog>(cp, "SaveDialog").FileName = file;
             Ui.Answer(Ui.Press("Save"), () => Ui.Click(cp, "btnSaveAs"));
             Assert.Equal(file, Text("lbSt2"));
@@ -164,7 +164,7 @@ namespace Cdas.Tests
             Type("edTag", "A,1");
             Strip();
             Ui.Click(cp, "btnAdd");
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            var file = Ui.TempFile(".csv");
             Ui.Get<SaveFileDialog>(cp, "SaveDialog").FileName = file;
             Ui.Answer(Ui.Press("Save"), () => Ui.Click(cp, "btnExport"));
             var lines = File.ReadAllLines(file);

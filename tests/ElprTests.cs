@@ -76,7 +76,7 @@ namespace Cdas.Tests
         public void SaveWritesTheScreenAndTurnsSaveOff()
         {
             Download("btnEr", Readings);
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            var file = Ui.TempFile(".txt");
             Ui.Get<SaveFileDialog>(el, "SaveDialog").FileName = file;
             Assert.Equal("Save As", Ui.Answer(Ui.Press("Save"), () => Ui.Click(el, "btnSave")));
             Assert.Equal(Plain(Readings), Plain(File.ReadAllText(file)));

@@ -56,27 +56,43 @@ namespace Cdas.Tests
 
         public static Action<Form> Press(string text)
         {
-            return f => Find<Button>(f, b => b.Text == text).PerformClick();
+            return f => Find<Button>(f, b => b.Text == text)?.PerformClick();
         }
 
-        // Runs action; the first modal dialog it opens is handed to answer. Returns that dialog's title,
-        // or null when none opened.
+        // Runs action, handing each dialog it shows to answer until the dialog closes; a dialog is
+        // answered from the second tick it shows on, once it is laid out. Returns the first dialog's
+        // title, or null when none showed.
         public static string Answer(Action<Form> answer, Action action)
         {
             string seen = null;
+            Form shown = null;
             var t = new System.Windows.Forms.Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
-                if (f == null) return;
+                if (f == null || f != shown)
+                {
+                    shown = f;
+                    return;
+                }
                 t.Stop();
-                seen = f.Text;
+                seen = seen ?? f.Text;
                 answer(f);
+                t.Start();
             };
             t.Start();
             try { action(); }
             finally { t.Stop(); t.Dispose(); }
             return seen;
+        }
+
+        // A file in a new, empty folder: the file dialogs list a folder while they open, and a
+        // press that comes before they are done is lost.
+        public static string TempFile(string ext)
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "cdas-test-" + Guid.NewGuid());
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, "data" + ext);
         }
 
         public static string Root()

@@ -134,7 +134,7 @@ namespace Cdas.Tests
         public void SaveWritesTheBitmap()
         {
             var vg = Open(Readings(true));
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            var file = Ui.TempFile(".png");
             Ui.Get<SaveFileDialog>(vg, "SaveDialog").FileName = file;
             Ui.Answer(Ui.Press("Save"), () => Ui.Click(vg, "btnSave"));
             using (var img = Image.FromFile(file))
