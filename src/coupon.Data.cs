@@ -193,6 +193,9 @@ namespace Cdas
             int[] need = { 3, 5, 6, 7, 8, 9, 12, 13 };
             double[] v = new double[values.Length];
 
+            // An input error leaves no result on the screen, not even the last one.
+            is_calc = false;
+            PutResult();
             GetScrValues();
             bool disc = values[(int)PIdx.SHAPE] == shape_tbl[1];
             foreach (int i in need)

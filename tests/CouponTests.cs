@@ -86,6 +86,7 @@ namespace Cdas.Tests
         [Fact]
         public void InputErrorsGiveAMessageAndNoResult()
         {
+            Strip();
             Exposure(new DateTime(2026, 11, 1), new DateTime(2026, 12, 1), "10", "");
             Assert.Equal("Coupon", Ui.Answer(Ui.Press("OK"), () => Ui.Click(cp, "btnCalc")));
             Exposure(new DateTime(2026, 12, 1), new DateTime(2026, 12, 1), "10", "9.9");
