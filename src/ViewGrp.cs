@@ -11,8 +11,10 @@ namespace Cdas
         public ViewGrp()
         {
             InitializeComponent();
-            // MouseWheel is not offered in the designer for a Panel, so it is hooked up here.
+            // MouseWheel is not offered in the designer for a Panel, so it is hooked up here; the wheel
+            // goes to the control that has the focus, so pnGrp takes it when the pointer enters.
             pnGrp.MouseWheel += new MouseEventHandler(pnGrp_MouseWheel);    
+            pnGrp.MouseEnter += delegate { pnGrp.Focus(); };
         }
         #region Variables
         //===[ Variables ]===

@@ -94,14 +94,17 @@ namespace Cdas.Tests
             Assert.Equal(new[] { 0, 9 * 1440 }, new[] { vg.grMinx, vg.grMaxx });
         }
 
+        // The pointer enters the plot, and the wheel goes to the control that then has the focus.
         [Fact]
         public void WheelZoomsAboutTheCentre()
         {
             var vg = Open(Readings(false));
             var pn = Ui.Get<Panel>(vg, "pnGrp");
-            Ui.Call(vg, "pnGrp_MouseWheel", pn, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+            Ui.Call(pn, "OnMouseEnter", EventArgs.Empty);
+            Assert.True(Ui.WaitFor(() => pn.Focused, 1000));
+            Ui.Call(pn, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
             Assert.Equal(new[] { 1296, 11664 }, new[] { vg.grMinx, vg.grMaxx });
-            Ui.Call(vg, "pnGrp_MouseWheel", pn, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+            Ui.Call(pn, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
             Assert.Equal(new[] { 0, 12960 }, new[] { vg.grMinx, vg.grMaxx });
         }
 
