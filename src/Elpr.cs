@@ -561,16 +561,17 @@ namespace Cdas
 			brush = new SolidBrush(erText.ForeColor);
 
 			// Rows advance 15 units each regardless of font height; a page ends once the next row
-			// would start at or below the bottom margin, and linesPrinted carries the position
-			// into the next PrintPage call.
+			// would start at or below the bottom margin with lines left, and linesPrinted carries
+			// the position into the next PrintPage call.
 			while (linesPrinted < prtlines.Length) {
 				nextLine = this.prtlines[linesPrinted];
 				linesPrinted += 1;
 				e.Graphics.DrawString(nextLine, erText.Font, brush, leftMargin, topMargin + yPos);
 
 				yPos += 15;
-				if (topMargin + yPos >= e.MarginBounds.Bottom) {
+				if (topMargin + yPos >= e.MarginBounds.Bottom && linesPrinted < prtlines.Length) {
 					e.HasMorePages = true;
+					brush.Dispose();
 					return;
 				}
 			}
@@ -578,6 +579,7 @@ namespace Cdas
 			// Reset so a later print run of the same document starts from the first line.
 			linesPrinted = 0;
 			e.HasMorePages = false;
+			brush.Dispose();
 		}
 
 		private void PrtDocument_EndPrint(System.Object sender, System.Drawing.Printing.PrintEventArgs e)

@@ -227,12 +227,12 @@ namespace Cdas
             x = e.MarginBounds.Left;
             y = e.MarginBounds.Top;
             // Scales the bitmap to 700 units wide on the page whatever its pixel width, with the
-            // same factor for height to keep the shape. The transform also scales the margin
-            // offset passed to DrawImage.
+            // same factor for height to keep the shape. The transform also scales the offset
+            // passed to DrawImage, so the margins are divided by the factor first.
             x_ratio = (float)(700.0 / (float)gBmp.Width);
             y_ratio = x_ratio;
             e.Graphics.ScaleTransform(x_ratio, y_ratio);
-            e.Graphics.DrawImage(gBmp, x, y);
+            e.Graphics.DrawImage(gBmp, x / x_ratio, y / y_ratio);
         }
 
         private void pnGrp_Paint(object sender, PaintEventArgs e)
@@ -476,6 +476,7 @@ namespace Cdas
 
             // Keeps the current transform so it can be put back after the rotated text; otherwise
             // later drawing would also be rotated.
+            m2.Dispose();
             m2 = gbase.Transform;
             pointCenter = new PointF(20, (float)yy);
             // Rotating 270 degrees about the draw point turns the y title to read bottom to top,
@@ -485,6 +486,8 @@ namespace Cdas
 
             gbase.DrawString(gTitley, gFontTitley, gclTitley, 20, (float)yy);
             gbase.Transform = m2;
+            m1.Dispose();
+            m2.Dispose();
         }
 
         public void gPutLabelx()
@@ -649,7 +652,7 @@ namespace Cdas
             if (grMaxx <= grMinx || grMaxy <= grMiny) return false;
             if (gbW <= 1 || gbH <= 1) return false;
 
-            *xf = (int)(grMinx + (double)((x - gX1) * (grMaxx - grMinx)) / (gbW - 1));
+            *xf = (int)(grMinx + (double)(x - gX1) * (grMaxx - grMinx) / (gbW - 1));
             *yf = grMiny + (grMaxy - grMiny) * (gY2 - y) / (gbH - 1);
             return true;
         }

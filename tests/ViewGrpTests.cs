@@ -94,6 +94,15 @@ namespace Cdas.Tests
             Assert.Equal(new[] { 0, 9 * 1440 }, new[] { vg.grMinx, vg.grMaxx });
         }
 
+        // Ten years of minutes times the pointer's offset passes int's range.
+        [Fact]
+        public void DragNearTheRightOfTenYearsStaysInTheReadings()
+        {
+            var vg = Open("01/01/2015 00:00,10.00\r\n01/01/2025 00:00,20.00\r\n");
+            Drag(vg, "btnAreaX", vg.gX1 + 100, vg.gY1 + 50, vg.gX2 - 10, vg.gY2 - 50);
+            Assert.True(vg.grMinx > 0 && vg.grMinx < vg.grMaxx && vg.grMaxx < vg.xdat[1]);
+        }
+
         // The pointer enters the plot, and the wheel goes to the control that then has the focus.
         [Fact]
         public void WheelZoomsAboutTheCentre()
