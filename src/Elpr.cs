@@ -36,9 +36,7 @@ namespace Cdas
 
 		public string GetOpenSt()
 		{
-			const bool K1 = true;
-
-			if (cPort.IsOpen == K1) {
+			if (cPort.IsOpen) {
 				return "Port : ON";
 			} else {
 				return "Port : OFF";
@@ -111,10 +109,7 @@ namespace Cdas
 		private void DisposeComponents()
 		{
 			if (components != null) {
-				System.IDisposable disposable = components;
-				if (disposable != null) {
-					disposable.Dispose();
-				}
+				components.Dispose();
 			}
 		}
 
@@ -531,7 +526,6 @@ namespace Cdas
 		{
 			int j = 0;
 			string[] prtLineWork = null;
-			string cs = null;
 
 			// Prints the text of the screen that shows.
 			// Splitting on '\n' leaves any '\r' on each line, trimmed below; an empty text still
@@ -541,8 +535,7 @@ namespace Cdas
 
 			j = 0;
 			foreach (string ws in prtLineWork) {
-				cs = ws;
-				prtlines[j] = cs.TrimEnd('\r');
+				prtlines[j] = ws.TrimEnd('\r');
 				j += 1;
 			}
 
