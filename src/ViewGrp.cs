@@ -229,7 +229,7 @@ namespace Cdas
             // Scales the bitmap to 700 units wide on the page whatever its pixel width, with the
             // same factor for height to keep the shape. The transform also scales the offset
             // passed to DrawImage, so the margins are divided by the factor first.
-            x_ratio = (float)(700.0 / (float)gBmp.Width);
+            x_ratio = (float)(700.0 / gBmp.Width);
             y_ratio = x_ratio;
             e.Graphics.ScaleTransform(x_ratio, y_ratio);
             e.Graphics.DrawImage(gBmp, x / x_ratio, y / y_ratio);
@@ -266,7 +266,7 @@ namespace Cdas
             size= gbase.MeasureString(s, gFontTitlex);
 
             // Right-aligned so the text ends 20 pixels past gX2, inside the right margin.
-            gbase.DrawString(s, gFontTitlex, gclTitlex, (float)(gX2 - size.Width+20), (float)25);
+            gbase.DrawString(s, gFontTitlex, gclTitlex, gX2 - size.Width+20, 25);
         }
         public void PutLegend()
         {
@@ -275,11 +275,11 @@ namespace Cdas
             // gSetLine changes the shared pen, so the last colour and width set here carry over
             // into later drawing until reset.
             gSetLine(cl_data, 6);
-            gbase.DrawLine(gclLine, (int)xx, (int)yy, (int)(xx + 45), (int)yy);
+            gbase.DrawLine(gclLine, xx, yy, xx + 45, yy);
 
             yy = 39;
             gSetLine(cl_trend, 6);
-            gbase.DrawLine(gclLine, (int)xx, (int)yy, (int)(xx + 45), (int)yy);
+            gbase.DrawLine(gclLine, xx, yy, xx + 45, yy);
             gbase.DrawString(gTitley, gFontLabelx, gclTitlex, gX1 + 50, 20);
             gbase.DrawString("Trend Line", gFontLabelx, gclTitlex, gX1 + 50, 32);
         }
@@ -406,23 +406,16 @@ namespace Cdas
 
         public int gGetScrX(int rx)
         {
-            int sx;
-
             // Maps a data x into gX1..gX1+gbW-1. Example: grMinx 0, grMaxx 100, gbW 601, rx 50
             // gives gX1 + 300. grMaxx must differ from grMinx or this divides by zero.
-            sx = gX1 + (int)((double)(gbW - 1) * (rx - grMinx) / (grMaxx - grMinx));
-            return sx;
+            return gX1 + (int)((double)(gbW - 1) * (rx - grMinx) / (grMaxx - grMinx));
         }
 
         public int gGetScrY(double ry)
         {
-            int sy;
-
             // Inverts the y axis: grMiny lands at gY1 + gbH, the bottom edge, and grMaxy at gY1 +
             // 1. Example: gbH 261, ry halfway gives gY1 + 131.
-            sy = (int)(gbH - (int)((gbH - 1) * (ry - grMiny) / (grMaxy - grMiny))) + gY1;
-
-            return sy;
+            return gbH - (int)((gbH - 1) * (ry - grMiny) / (grMaxy - grMiny)) + gY1;
         }
 
         public void gSetTitle(string s)
@@ -447,7 +440,7 @@ namespace Cdas
             size = gbase.MeasureString(gTitle, gFontTitle);
 
             xx = ((double)gX1 + gX2 - size.Width) / 2;
-            gbase.DrawString(gTitle, gFontTitle, gclTitle, (float)xx, (float)20);
+            gbase.DrawString(gTitle, gFontTitle, gclTitle, (float)xx, 20);
         }
 
         public void gPutTitlex()
@@ -457,7 +450,7 @@ namespace Cdas
 
             size = gbase.MeasureString(gTitlex, gFontTitlex);
             xx = ((double)gX1 + gX2 - size.Width) / 2 - 10;
-            gbase.DrawString(gTitlex, gFontTitlex, gclTitlex, (float)xx, (float)(gY2 + 50));
+            gbase.DrawString(gTitlex, gFontTitlex, gclTitlex, (float)xx, gY2 + 50);
         }
 
         public void gPutTitley()
@@ -469,14 +462,12 @@ namespace Cdas
             SizeF size = SizeF.Empty;
 
             m1 = new Matrix();
-            m2 = new Matrix();
             size = gbase.MeasureString(gTitley, gFontTitley);
 
             yy = ((double)gY1 + gY2 + size.Width) / 2;
 
             // Keeps the current transform so it can be put back after the rotated text; otherwise
             // later drawing would also be rotated.
-            m2.Dispose();
             m2 = gbase.Transform;
             pointCenter = new PointF(20, (float)yy);
             // Rotating 270 degrees about the draw point turns the y title to read bottom to top,
@@ -494,14 +485,9 @@ namespace Cdas
         {
             string[] s = null;
             int i;
-            char[] c;
             double rx, rxv, dp;
             SizeF size= SizeF.Empty;
             string st=null;
-
-            size = SizeF.Empty;
-
-            s = new string[2];
 
             if (gridX <= 0)
                 return;
@@ -518,17 +504,15 @@ namespace Cdas
 
                 st = Module1.TimeSpan2Str(base_time, grMinx + i * rxv);
 
-                c = new char[1];
-                c[0] = ' ';
                 // Each time label is split at the first space into two lines; the string must
                 // contain a space or s[1] does not exist.
-                s = st.Split(c);
+                s = st.Split(' ');
 
                 size = gbase.MeasureString(s[0], gFontLabelx);
-                gbase.DrawString(s[0], gFontLabelx, gclLabelx, (float)(gX1 + rx - size.Width / 2), (float)(gY2 + 10));
+                gbase.DrawString(s[0], gFontLabelx, gclLabelx, (float)(gX1 + rx - size.Width / 2), gY2 + 10);
 
                 size = gbase.MeasureString(s[1], gFontLabelx);
-                gbase.DrawString(s[1], gFontLabelx, gclLabelx, (float)(gX1 + rx - size.Width / 2), (float)(gY2 + 28));
+                gbase.DrawString(s[1], gFontLabelx, gclLabelx, (float)(gX1 + rx - size.Width / 2), gY2 + 28);
             }
         }
 
@@ -550,7 +534,7 @@ namespace Cdas
 
             for (i = 0; i <= gridY; i++)
             {
-                ry = (double)i * dp + gY1;
+                ry = i * dp + gY1;
                 // Labels count down from grMaxy because screen rows grow downward.
                 v = grMaxy - i * rv;
                 s = v.ToString("0.00");
