@@ -189,8 +189,7 @@ namespace Cdas
 
         public void Calc()
         {
-            // density, holes, hole diameter, length, width, thickness, initial and final weight
-            int[] need = { 3, 5, 6, 7, 8, 9, 12, 13 };
+            PIdx[] need = { PIdx.ALLOY_DENS, PIdx.HOLE_NO, PIdx.HOLE_D, PIdx.LENGTH, PIdx.WIDTH, PIdx.THICK, PIdx.WGT_INIT, PIdx.WGT_FIN };
             double[] v = new double[values.Length];
 
             // An input error leaves no result on the screen, not even the last one.
@@ -203,7 +202,7 @@ namespace Cdas
                 if (disc && i == (int)PIdx.WIDTH) continue;
                 if (!double.TryParse(values[i], NumberStyles.Float, Inv, out v[i]))
                 {
-                    MessageBox.Show("Enter a number for " + gCpon.Columns[i < 8 ? i : i + 1].HeaderText + ".", "Coupon");
+                    MessageBox.Show("Enter a number for " + gCpon.Columns[i <= (int)PIdx.LENGTH ? i : i + 1].HeaderText + ".", "Coupon");
                     return;
                 }
             }
@@ -214,14 +213,14 @@ namespace Cdas
                 return;
             }
 
-            double n = v[5], d = v[6], len = v[7], w = v[8], t = v[9];
+            double n = v[(int)PIdx.HOLE_NO], d = v[(int)PIdx.HOLE_D], len = v[(int)PIdx.LENGTH], w = v[(int)PIdx.WIDTH], t = v[(int)PIdx.THICK];
             double area;
             if (disc)
                 area = 2 * Math.PI / 4 * (len * len - n * d * d) + Math.PI * len * t + n * Math.PI * d * t;
             else
                 area = 2 * (len * w + len * t + w * t) - 2 * n * Math.PI * d * d / 4 + n * Math.PI * d * t;
-            double loss = v[12] - v[13];
-            double dens = v[3];
+            double loss = v[(int)PIdx.WGT_INIT] - v[(int)PIdx.WGT_FIN];
+            double dens = v[(int)PIdx.ALLOY_DENS];
 
             values[(int)PIdx.AREA] = area.ToString("R", Inv);
             values[(int)PIdx.TOTAL_EXP] = hours.ToString("R", Inv);
@@ -256,7 +255,7 @@ namespace Cdas
             foreach (string[] rec in records)
             {
                 string[] cells = new string[gCpon.Columns.Count];
-                for (int i = 0; i < rec.Length; i++) cells[i < 8 ? i : i + 1] = GetValue(rec, i);
+                for (int i = 0; i < rec.Length; i++) cells[i <= (int)PIdx.LENGTH ? i : i + 1] = GetValue(rec, i);
                 // A disc's diameter goes to the Outer Diameter column.
                 if (rec[(int)PIdx.SHAPE] == shape_tbl[1])
                 {

@@ -38,12 +38,12 @@ namespace Cdas
 
         public void PutValues()
         {
-            edTag.Text = GetValue(0);
+            edTag.Text = GetValue((int)PIdx.TAG);
             // Setting SelectedIndex raises SelectedIndexChanged, which calls ChangeItemIndex, so
             // these run before SetCouponValues fills the fields.
-            cbCponTbl.SelectedIndex = GetValueInx(1);
-            cbAlloyTbl.SelectedIndex = GetValueInx(2);
-            cbShape.SelectedIndex = GetValueInx(4);
+            cbCponTbl.SelectedIndex = GetValueInx((int)PIdx.CPON_TYPE);
+            cbAlloyTbl.SelectedIndex = GetValueInx((int)PIdx.ALLOY);
+            cbShape.SelectedIndex = GetValueInx((int)PIdx.SHAPE);
 
             SetCouponValues();
 
@@ -51,7 +51,7 @@ namespace Cdas
             PutExposure();
             PutResult();
 
-            edComment.Text = GetValue(18);
+            edComment.Text = GetValue((int)PIdx.COMMENT);
         }
 
         public void PutResult()
@@ -59,10 +59,10 @@ namespace Cdas
             // Until Calc has run, the result labels are blanked rather than showing stale numbers.
             if (is_calc == true)
             {
-                edSurfaceArea.Text = GetValue(14);
-                edTotalExposure.Text = GetValue(15);
-                edMetalLoss.Text = GetValue(16);
-                edCorrosionRate.Text = GetValue(17);
+                edSurfaceArea.Text = GetValue((int)PIdx.AREA);
+                edTotalExposure.Text = GetValue((int)PIdx.TOTAL_EXP);
+                edMetalLoss.Text = GetValue((int)PIdx.MLOSS);
+                edCorrosionRate.Text = GetValue((int)PIdx.CRATE);
             }
             else
             {
