@@ -92,15 +92,12 @@ namespace Cdas
             SetValue((int)PIdx.WGT_FIN, edWeightFinal.Text);
 
             /// Date & Time
-            DateTime d1, d2;
             // Joins the date picker's date with the time picker's hour and minute and drops
             // seconds. For example, 13/08/2014 and 14:30 give 13/08/2014 14:30:00.
-            d1 = new DateTime(dtInstDate.Value.Year, dtInstDate.Value.Month, dtInstDate.Value.Day,
+            inst_dt = new DateTime(dtInstDate.Value.Year, dtInstDate.Value.Month, dtInstDate.Value.Day,
                       dtInstTime.Value.Hour, dtInstTime.Value.Minute, 0); // 연,월,일,시,분
-            inst_dt = d1;
-            d2 = new DateTime(dtRemDate.Value.Year, dtRemDate.Value.Month, dtRemDate.Value.Day,
+            rem_dt = new DateTime(dtRemDate.Value.Year, dtRemDate.Value.Month, dtRemDate.Value.Day,
                       dtRemTime.Value.Hour, dtRemTime.Value.Minute, 0); // 연,월,일,시,분
-            rem_dt = d2;
             SetValue((int)PIdx.INST_DT, Module1.DateTime2Str(inst_dt));
             SetValue((int)PIdx.REM_DT, Module1.DateTime2Str(rem_dt));
 
