@@ -238,7 +238,7 @@ namespace Cdas
             SaveData();
         }
 
-        private void btnExport_Click_1(object sender, EventArgs e)
+        private void btnExport_Click(object sender, EventArgs e)
         {
             SaveExport();
         }
